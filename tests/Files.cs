@@ -33,12 +33,9 @@ static class Files {
     Transportation.v1.VehicleReflection.Descriptor,
   };
 
-  public static void AssertRoundTrip<T>(params T[] messages) where T : IMessage<T>, new() {
-    var parser = new MessageParser<T>(() => new T());
-    foreach (var message in messages) {
-      Assert.NotEqual(new T(), message);
-      Assert.Equal(message, parser.ParseFrom(message.ToByteArray()));
-      Assert.Equal(message, JsonParser.Default.Parse<T>(JsonFormatter.Default.Format(message)));
-    }
+  public static void AssertRoundTrip<T>(T message) where T : IMessage<T>, new() {
+    Assert.NotEqual(new T(), message);
+    Assert.Equal(message, new MessageParser<T>(() => new T()).ParseFrom(message.ToByteArray()));
+    Assert.Equal(message, JsonParser.Default.Parse<T>(JsonFormatter.Default.Format(message)));
   }
 }

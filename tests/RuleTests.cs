@@ -77,10 +77,11 @@ public class RuleTests {
 
   [Fact]
   public void UnknownFieldsSurviveAParseAndAWrite() {
-    var bytes = new AssignDriverRequestV0101 { VehicleId = "v1", DriverId = "d1" }.ToByteArray().Concat(new byte[] { 9 << 3, 42 }).ToArray();
+    var known = new AssignDriverRequestV0101 { VehicleId = "v1", DriverId = "d1" };
+    var bytes = known.ToByteArray().Concat(new byte[] { 9 << 3, 42 }).ToArray();
     var parsed = AssignDriverRequestV0101.Parser.ParseFrom(bytes);
     Assert.Equal(bytes, parsed.ToByteArray());
-    Assert.NotEqual(new AssignDriverRequestV0101 { VehicleId = "v1", DriverId = "d1" }, parsed);
+    Assert.NotEqual(known, parsed);
   }
 
   [Fact]
