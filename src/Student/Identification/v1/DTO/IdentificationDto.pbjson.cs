@@ -5,11 +5,11 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.Student.Identification.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from sms.students/v1/identification-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/smsstudents/v1/identification-dto.proto</summary>
   public static partial class IdentificationDtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for sms.students/v1/identification-dto.proto</summary>
+    /// <summary>File descriptor for api/smsstudents/v1/identification-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Always non-null after the static constructor has finished, because the property can only
       // be reached once that constructor has run.
